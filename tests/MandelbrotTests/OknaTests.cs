@@ -1,0 +1,120 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MandelbrotWin;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MandelbrotTests
+{
+    public class OknaTests : IDisposable
+    {
+        readonly HlavniOkno hlavni = new HlavniOkno();
+
+        public void Dispose()
+        {
+            hlavni.Dispose();
+        }
+
+        void Klikni(string nabidka, string polozka)
+        {
+            ToolStripMenuItem menu = (ToolStripMenuItem)hlavni.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == nabidka);
+            menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == polozka).PerformClick();
+        }
+
+        VnitrniOkno NoveOkno()
+        {
+            hlavni.Show();
+            Klikni("Soubor", "Nový");
+            return (VnitrniOkno)hlavni.MdiChildren.Last();
+        }
+
+        static void Cekej(Func<bool> podminka)
+        {
+            DateTime konec = DateTime.Now.AddSeconds(20);
+            while (!podminka() && DateTime.Now < konec)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(podminka());
+        }
+
+        void Vykresli(VnitrniOkno okno, int sirka, int vyska)
+        {
+            okno.Sirka = sirka;
+            okno.Vyska = vyska;
+            okno.UpravRozmery();
+            Klikni("Množina", "Vykreslit");
+            Assert.Equal("Vykreslování množiny...", okno.Text);
+            Cekej(() => okno.Text == "nepojmenovaný");
+        }
+
+        [Fact]
+        public void StartOtevreHlavniOknoSNabidkou()
+        {
+            Assert.True(hlavni.IsMdiContainer);
+            Assert.Equal(new[] { "Soubor", "Množina" }, hlavni.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+        }
+
+        [Fact]
+        public void NovyOtevreVnitrniOkno()
+        {
+            VnitrniOkno okno = NoveOkno();
+            Assert.Same(hlavni, okno.MdiParent);
+            Assert.Same(okno, hlavni.ActiveMdiChild);
+            Assert.Equal("nepojmenovaný", okno.Text);
+            Assert.Equal(new Size(512, 512), okno.BMP.Size);
+        }
+
+        [Fact]
+        public void VykresliZobraziMnozinu()
+        {
+            VnitrniOkno okno = NoveOkno();
+            Vykresli(okno, 40, 30);
+            Assert.Equal(new Size(40, 30), okno.BMP.Size);
+            Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), okno.BMP.GetPixel(20, 15).ToArgb());
+            Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), okno.BMP.GetPixel(0, 0).ToArgb());
+        }
+
+        [Fact]
+        public void VlastniPaletaZeSouboru()
+        {
+            string soubor = Path.GetTempFileName();
+            File.WriteAllText(soubor, "0 0 255\n");
+            VnitrniOkno okno = NoveOkno();
+            okno.Special = false;
+            okno.SouborPalety = soubor;
+            Vykresli(okno, 8, 8);
+            Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), okno.BMP.GetPixel(0, 0).ToArgb());
+            Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), okno.BMP.GetPixel(4, 4).ToArgb());
+            File.Delete(soubor);
+        }
+
+        [Fact]
+        public void UlozitZapisePngAZavreniSeNepta()
+        {
+            string soubor = Path.Combine(Path.GetTempPath(), "mandelbrot-test.png");
+            VnitrniOkno okno = NoveOkno();
+            Vykresli(okno, 16, 16);
+            okno.NazevSouboru = soubor;
+            okno.Pojmenovano = true;
+            Klikni("Soubor", "Uložit");
+            Assert.True(okno.Ulozeno);
+            Assert.Equal(soubor, okno.Text);
+            using (Bitmap png = new Bitmap(soubor))
+            {
+                Assert.Equal(ImageFormat.Png.Guid, png.RawFormat.Guid);
+                Assert.Equal(okno.BMP.GetPixel(8, 8).ToArgb(), png.GetPixel(8, 8).ToArgb());
+            }
+            hlavni.Close();
+            Assert.True(okno.IsDisposed);
+            File.Delete(soubor);
+        }
+    }
+}
