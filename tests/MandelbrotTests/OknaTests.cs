@@ -55,6 +55,21 @@ namespace MandelbrotTests
             Cekej(() => okno.Text == "nepojmenovaný");
         }
 
+        static NumericUpDown Pole(Nastaveni nastaveni, string nazev)
+        {
+            return (NumericUpDown)nastaveni.Controls[nazev];
+        }
+
+        static void Potvrd(VnitrniOkno okno, Action<Nastaveni> vyplnit)
+        {
+            using (Nastaveni nastaveni = new Nastaveni(okno))
+            {
+                nastaveni.Show();
+                vyplnit(nastaveni);
+                ((Button)nastaveni.Controls["btnOK"]).PerformClick();
+            }
+        }
+
         [Fact]
         public void StartOtevreHlavniOknoSNabidkou()
         {
@@ -115,6 +130,45 @@ namespace MandelbrotTests
             hlavni.Close();
             Assert.True(okno.IsDisposed);
             File.Delete(soubor);
+        }
+
+        [Fact]
+        public void NastaveniOkZapiseHodnotyAVelikost()
+        {
+            VnitrniOkno okno = NoveOkno();
+            Potvrd(okno, nastaveni =>
+            {
+                Pole(nastaveni, "numSirka").Value = 300;
+                Pole(nastaveni, "numVyska").Value = 200;
+                Pole(nastaveni, "numMeritko").Value = 0.25M;
+                Pole(nastaveni, "numStredR").Value = -0.75M;
+                Pole(nastaveni, "numStredI").Value = 0.1M;
+                Pole(nastaveni, "numIterace").Value = 100;
+                Pole(nastaveni, "numPalG").Value = -2;
+                ((CheckBox)nastaveni.Controls["chkVlastniPaleta"]).Checked = true;
+                nastaveni.Controls["txtSouborPalety"].Text = "paleta.txt";
+            });
+            Assert.Equal(new Size(300, 200), okno.BMP.Size);
+            Assert.Equal(0.25, okno.Meritko);
+            Assert.Equal(-0.75, okno.Pos.R);
+            Assert.Equal(0.1, okno.Pos.I);
+            Assert.Equal(100, okno.Iterace);
+            Assert.Equal(-2, okno.PalG);
+            Assert.False(okno.Special);
+            Assert.Equal("paleta.txt", okno.SouborPalety);
+        }
+
+        [Fact]
+        public void NastaveniMimoRozsahNechaHodnotuOkna()
+        {
+            VnitrniOkno okno = NoveOkno();
+            Potvrd(okno, nastaveni =>
+            {
+                Pole(nastaveni, "numMeritko").Value = 0;
+                Pole(nastaveni, "numIterace").Value = 300;
+            });
+            Assert.Equal(1.0, okno.Meritko);
+            Assert.Equal(255, okno.Iterace);
         }
     }
 }

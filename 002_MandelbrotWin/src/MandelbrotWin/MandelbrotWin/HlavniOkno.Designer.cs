@@ -34,6 +34,7 @@ namespace MandelbrotWin
             this.ulozToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ulozJakoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnozinaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.nastaveniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vykreslitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -78,9 +79,16 @@ namespace MandelbrotWin
             // mnozinaToolStripMenuItem
             // 
             this.mnozinaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.nastaveniToolStripMenuItem,
             this.vykreslitToolStripMenuItem});
             this.mnozinaToolStripMenuItem.Name = "mnozinaToolStripMenuItem";
             this.mnozinaToolStripMenuItem.Text = "Množina";
+            // 
+            // nastaveniToolStripMenuItem
+            // 
+            this.nastaveniToolStripMenuItem.Name = "nastaveniToolStripMenuItem";
+            this.nastaveniToolStripMenuItem.Text = "Nastavení...";
+            this.nastaveniToolStripMenuItem.Click += new System.EventHandler(this.nastaveni_Click);
             // 
             // vykreslitToolStripMenuItem
             // 
@@ -113,6 +121,7 @@ namespace MandelbrotWin
         private System.Windows.Forms.ToolStripMenuItem ulozToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ulozJakoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnozinaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem nastaveniToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vykreslitToolStripMenuItem;
     }
 }

@@ -54,6 +54,20 @@ namespace MandelbrotWin
         }
 
         /// <summary>
+        /// Otevře nastavení aktivního okna.
+        /// </summary>
+        private void nastaveni_Click(object sender, EventArgs e)
+        {
+            if (Aktivni != null)
+            {
+                using (Nastaveni nastaveni = new Nastaveni(Aktivni))
+                {
+                    nastaveni.ShowDialog(this);
+                }
+            }
+        }
+
+        /// <summary>
         /// Vykreslí množinu v aktivním okně.
         /// </summary>
         private void vykreslit_Click(object sender, EventArgs e)
