@@ -117,8 +117,16 @@ namespace MandelbrotTests
             string soubor = Path.Combine(Path.GetTempPath(), "mandelbrot-test.png");
             VnitrniOkno okno = NoveOkno();
             Vykresli(okno, 16, 16);
-            okno.NazevSouboru = soubor;
+            okno.NazevSouboru = Path.Combine(Path.GetTempPath(), "neexistuje", "mandelbrot-test.png");
             okno.Pojmenovano = true;
+            using (System.Windows.Forms.Timer odpoved = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                odpoved.Tick += (s, a) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                odpoved.Start();
+                okno.Close();
+            }
+            Assert.False(okno.IsDisposed);
+            okno.NazevSouboru = soubor;
             Klikni("Soubor", "Uložit");
             Assert.True(okno.Ulozeno);
             Assert.Equal(soubor, okno.Text);

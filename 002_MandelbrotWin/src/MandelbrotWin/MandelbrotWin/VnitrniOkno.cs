@@ -498,6 +498,7 @@ namespace MandelbrotWin
                 if (MessageBox.Show("Obrázek není uložený. Přejete si jej uložit?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     Uloz(!Pojmenovano);
+                    e.Cancel = !Ulozeno;
                 }
             }
         }
