@@ -43,7 +43,7 @@ namespace MandelbrotLib {
 		public static ComplexNumber Pow(ComplexNumber num, int exponent) {
 			if (exponent < 2) { return new ComplexNumber(num); }
 
-			return new ComplexNumber(num * Pow(num, exponent - 1));
+			return num * Pow(num, exponent - 1);
 		}
 		public static double Abs(ComplexNumber num) {
 			return Math.Sqrt(num.R*num.R + num.I*num.I);

@@ -40,16 +40,16 @@ namespace MandelbrotLib {
 
 		Bitmap bmp;
 		bitmapDrawer bd;
-		onBitmapDrawed c;
+		onBitmapDrawed bitmapDrawed;
 
 		public event onBitmapDrawed OnBitmapDrawed {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				c += value;
+				bitmapDrawed += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				c -= value;
+				bitmapDrawed -= value;
 			}
 		}
 
@@ -126,8 +126,8 @@ namespace MandelbrotLib {
 			bd.BeginInvoke(this.onEnd, bd);
 		}
 		void onEnd(IAsyncResult ir) {
-			if (c != null) {
-				c(this, bmp);
+			if (bitmapDrawed != null) {
+				bitmapDrawed(this, bmp);
 			}
 		}
 	}

@@ -148,13 +148,11 @@ namespace MandelbrotLib {
 
 			if (rgb.Count > 0 && index >= rgb.Count) {
 				do {
-					int num;
-					num = index - rgb.Count;
-					index = num;
+					index -= rgb.Count;
 				} while (index >= rgb.Count);
 			}
 
-			RGB color = new RGB(0, 0, 0);
+			RGB color;
 			if (rgb.TryGetValue(index, out color)) {
 				return Color.FromArgb(color.R, color.G, color.B);
 			}
