@@ -168,7 +168,7 @@ namespace MandelbrotWin
             }
             set
             {
-                realna = value > 0 && value <= 2.0 ? value : realna;
+                realna = value > 0 && value <= MandelbrotSet.WIDTHX ? value : realna;
             }
         }
 
@@ -183,7 +183,7 @@ namespace MandelbrotWin
             }
             set
             {
-                imaginarni = value > 0 && value <= 2.0 ? value : imaginarni;
+                imaginarni = value > 0 && value <= MandelbrotSet.WIDTHY ? value : imaginarni;
             }
         }
 
@@ -228,7 +228,7 @@ namespace MandelbrotWin
             }
             set
             {
-                exponent = value >= 2 ? value : exponent;
+                exponent = value >= MandelbrotSet.EXPONENT ? value : exponent;
             }
         }
 
@@ -243,7 +243,7 @@ namespace MandelbrotWin
             }
             set
             {
-                iterace = value >= 0 && value <= 255 ? value : iterace;
+                iterace = value >= 0 && value <= MandelbrotSet.MAXITER ? value : iterace;
             }
         }
 
